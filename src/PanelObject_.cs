@@ -1,6 +1,3 @@
-using Emgu.CV.Ocl;
-using System.Security.Cryptography.X509Certificates;
-
 namespace CerebroCalibGUI
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using Emgu.CV.Ocl;
-
 namespace CerebroCalibGUI
 {
     internal class panelObjects

@@ -1,6 +1,4 @@
 // Stand-in for Emgu CV.
-namespace Emgu.CV.Ocl { }
-
 namespace Emgu.CV.UI
 {
     public class ImageBox : System.Windows.Forms.PictureBox { }
